@@ -8,10 +8,6 @@ using System.Windows.Forms;
 
 namespace NCV7684_EVB_V1
 {
-    [ClassInterface(ClassInterfaceType.None),
-    ComVisible(true),
-    Guid("921C0E77-BCCE-4ADD-BCB1-3F96F1A17B01"),
-    ProgId("MyNamespace.MyClass")]
 
     public partial class Form1 : Form
     {

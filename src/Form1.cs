@@ -50,6 +50,8 @@ namespace NCV7684_EVB_V1
         //Global vars
         SelectedTab mySelectedTab = SelectedTab.GeneralTab;
         SerialPort mySerialPort = new SerialPort();        // COM port object
+        bool portOpened;
+        public static int[] OUTx = new int[12];     // the twelve outputs: 0..127 duty, 200 on, 300 off
         byte ADCPin = 0x00;
         byte ADCPin2 = 0x00;
         byte DIOPin = 0x00;
@@ -743,6 +745,21 @@ namespace NCV7684_EVB_V1
                 // The handler is attached only after Open succeeded, so a failed Open attaches
                 // nothing.
                 mySerialPort.DataReceived += new SerialDataReceivedEventHandler(DataReceivedHandler);
+                // Mono never raises DataReceived, so there a background thread polls the port
+                // and calls the handler until the port closes.
+                if (Type.GetType("Mono.Runtime") != null)
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            while (mySerialPort.IsOpen)
+                            {
+                                if (mySerialPort.BytesToRead > 0) DataReceivedHandler(mySerialPort, null);
+                                else Thread.Sleep(1);
+                            }
+                        }
+                        catch (Exception) { }
+                    }) { IsBackground = true }.Start();
             }
             catch (Exception exception)
             {
