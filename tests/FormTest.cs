@@ -22,15 +22,17 @@ namespace NCV7685_EVB_V1.Tests
         protected static readonly string Port2 = Environment.GetEnvironmentVariable("EVB_PORT2") ?? "/dev/ttyUSB1";
         protected Form1 form;
         /// <summary>The text of every message box answered, in order.</summary>
-        protected List<string> messages = new List<string>();
+        protected List<string> messages;
         /// <summary>What the next message boxes are answered with.</summary>
-        protected DialogResult answer = DialogResult.OK;
+        protected DialogResult answer;
         Timer boxTimer;
         HashSet<Form> answered = new HashSet<Form>();
 
         [SetUp]
         public void ShowForm()
         {
+            messages = new List<string>();
+            answer = DialogResult.OK;
             form = new Form1();
             form.Show();
             boxTimer = new Timer { Interval = 20 };
@@ -101,6 +103,7 @@ namespace NCV7685_EVB_V1.Tests
 
         protected void OpenPort(string port)
         {
+            Get<TabControl>("tabCtrl1").SelectedTab = Get<TabPage>("tabPageGeneral");
             Click("bUpdatePortList");
             Get<ComboBox>("cbPortList").SelectedItem = port;
             Click("bOpenPort");
@@ -135,19 +138,32 @@ namespace NCV7685_EVB_V1.Tests
                 .Where(line => line.StartsWith("> ")).Select(line => line.Substring(2)).ToList();
         }
 
+        /// <summary>The stand-in's replies since the log had this many lines.</summary>
+        protected static List<string> Replies(int from, string logVariable = "EVB_LOG")
+        {
+            return File.ReadAllLines(Environment.GetEnvironmentVariable(logVariable)).Skip(from)
+                .Where(line => line.StartsWith("< ")).Select(line => line.Substring(2)).ToList();
+        }
+
         protected static int LogLength(string logVariable = "EVB_LOG")
         {
             return File.ReadAllLines(Environment.GetEnvironmentVariable(logVariable)).Length;
         }
 
-        protected void Check(string name, bool value)
+        /// <summary>Ticks the bit boxes prefix + "D00" ... so that they spell value.</summary>
+        protected void SetBits(string prefix, int value, int bits)
         {
-            Get<CheckBox>(name).Checked = value;
+            for (int i = 0; i < bits; i++)
+                Get<CheckBox>(prefix + "D" + i.ToString("00")).Checked = (value >> i & 1) == 1;
         }
 
-        protected bool IsChecked(string name)
+        /// <summary>The value that the bit boxes prefix + "D00" ... spell.</summary>
+        protected int Bits(string prefix, int bits)
         {
-            return Get<CheckBox>(name).Checked;
+            int value = 0;
+            for (int i = 0; i < bits; i++)
+                if (Get<CheckBox>(prefix + "D" + i.ToString("00")).Checked) value |= 1 << i;
+            return value;
         }
     }
 }
