@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -44,7 +45,9 @@ namespace NCV7685_EVB_V1.Tests
         [TearDown]
         public void CloseForm()
         {
-            Click("bClosePort");
+            // The port is closed as the end of the program would close it, even when a test
+            // closed the window itself.
+            ((SerialPort)typeof(Form1).GetField("mySerialPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Close();
             form.Close();
             Pump(100);
             boxTimer.Dispose();
@@ -66,7 +69,37 @@ namespace NCV7685_EVB_V1.Tests
 
         protected T Get<T>(string name) where T : Control
         {
-            return (T)form.Controls.Find(name, true).Single();
+            return Get<T>(form, name);
+        }
+
+        protected static T Get<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Clicks a button that opens a modal window of type T and works that window from a
+        /// WinForms timer while it is open; the work must close it.
+        /// </summary>
+        protected void WhileOpen<T>(string button, Action<T> work) where T : Form
+        {
+            Exception failure = null;
+            bool worked = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T window = Application.OpenForms.OfType<T>().FirstOrDefault(w => w.Visible);
+                if (window == null) return;
+                timer.Stop();
+                worked = true;
+                try { work(window); }
+                catch (Exception exception) { failure = exception; window.Close(); }
+            };
+            timer.Start();
+            Click(button);
+            timer.Dispose();
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.IsTrue(worked, button + " opened no " + typeof(T).Name);
         }
 
         protected void Click(string name)
@@ -160,9 +193,14 @@ namespace NCV7685_EVB_V1.Tests
         /// <summary>The value that the bit boxes prefix + "D00" ... spell.</summary>
         protected int Bits(string prefix, int bits)
         {
+            return Bits(form, prefix, bits);
+        }
+
+        protected static int Bits(Control parent, string prefix, int bits)
+        {
             int value = 0;
             for (int i = 0; i < bits; i++)
-                if (Get<CheckBox>(prefix + "D" + i.ToString("00")).Checked) value |= 1 << i;
+                if (Get<CheckBox>(parent, prefix + "D" + i.ToString("00")).Checked) value |= 1 << i;
             return value;
         }
     }
