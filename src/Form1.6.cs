@@ -170,8 +170,8 @@ namespace NCV7684_EVB_V1
                 // Channels are sent from 11 down to 0. The byte before them tags the device as
                 // 0x60 plus its index.
                 CSV_FLASH_CRC = CRC_CSV("set flash=" + CSV_FLASH_ADD + CSV_FLASH_ADD + "0000000F" + (0x60 + t_nod).ToString("X2") + PWM_Dx_csv[11, t_nof, t_nod] + PWM_Dx_csv[10, t_nof, t_nod] + PWM_Dx_csv[9, t_nof, t_nod] + PWM_Dx_csv[8, t_nof, t_nod] + PWM_Dx_csv[7, t_nof, t_nod] + PWM_Dx_csv[6, t_nof, t_nod] + PWM_Dx_csv[5, t_nof, t_nod] + PWM_Dx_csv[4, t_nof, t_nod] + PWM_Dx_csv[3, t_nof, t_nod] + PWM_Dx_csv[2, t_nof, t_nod] + PWM_Dx_csv[1, t_nof, t_nod] + PWM_Dx_csv[0, t_nof, t_nod] + delay_csv.ToString("X2") + "FF\r");
-                SendData("set flash=" + CSV_FLASH_ADD + CSV_FLASH_CRC + "0000000F" + (0x60 + t_nod).ToString("X2") + PWM_Dx_csv[11, t_nof, t_nod] + PWM_Dx_csv[10, t_nof, t_nod] + PWM_Dx_csv[9, t_nof, t_nod] + PWM_Dx_csv[8, t_nof, t_nod] + PWM_Dx_csv[7, t_nof, t_nod] + PWM_Dx_csv[6, t_nof, t_nod] + PWM_Dx_csv[5, t_nof, t_nod] + PWM_Dx_csv[4, t_nof, t_nod] + PWM_Dx_csv[3, t_nof, t_nod] + PWM_Dx_csv[2, t_nof, t_nod] + PWM_Dx_csv[1, t_nof, t_nod] + PWM_Dx_csv[0, t_nof, t_nod] + delay_csv.ToString("X2") + "FF\r");
                 CSV_flash_ok = false;
+                SendData("set flash=" + CSV_FLASH_ADD + CSV_FLASH_CRC + "0000000F" + (0x60 + t_nod).ToString("X2") + PWM_Dx_csv[11, t_nof, t_nod] + PWM_Dx_csv[10, t_nof, t_nod] + PWM_Dx_csv[9, t_nof, t_nod] + PWM_Dx_csv[8, t_nof, t_nod] + PWM_Dx_csv[7, t_nof, t_nod] + PWM_Dx_csv[6, t_nof, t_nod] + PWM_Dx_csv[5, t_nof, t_nod] + PWM_Dx_csv[4, t_nof, t_nod] + PWM_Dx_csv[3, t_nof, t_nod] + PWM_Dx_csv[2, t_nof, t_nod] + PWM_Dx_csv[1, t_nof, t_nod] + PWM_Dx_csv[0, t_nof, t_nod] + delay_csv.ToString("X2") + "FF\r");
                 // Records go out device by device within a step, and only after the last device
                 // does the step advance.
                 csv_flash_address += 14;

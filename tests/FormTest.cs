@@ -81,14 +81,15 @@ namespace NCV7685_EVB_V1.Tests
         /// Clicks a button that opens a modal window of type T and works that window from a
         /// WinForms timer while it is open; the work must close it.
         /// </summary>
-        protected void WhileOpen<T>(string button, Action<T> work) where T : Form
+        protected void WhileOpen<T>(string button, Action<T> work, string typeName = null) where T : Form
         {
             Exception failure = null;
             bool worked = false;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                T window = Application.OpenForms.OfType<T>().FirstOrDefault(w => w.Visible);
+                T window = Application.OpenForms.OfType<T>().FirstOrDefault(w => w.Visible
+                    && (typeName == null || w.GetType().Name == typeName));
                 if (window == null) return;
                 timer.Stop();
                 worked = true;
@@ -116,6 +117,23 @@ namespace NCV7685_EVB_V1.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(2);
             } while (watch.ElapsedMilliseconds < ms);
+        }
+
+        /// <summary>Clicks a button that opens the file dialog, and opens this file in it.</summary>
+        protected void ChooseFile(string button, string path)
+        {
+            WhileOpen<Form>(button, dialog =>
+            {
+                Control[] all = Descendants(dialog).ToArray();
+                all.OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown
+                    && box.GetType() == typeof(ComboBox)).Text = path;
+                all.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            }, "DialogForm");
+        }
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         /// <summary>Pumps until the condition holds, or fails after the timeout.</summary>
