@@ -7,9 +7,7 @@
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 port=${EVB_PORT:-/dev/ttyUSB0}
-mkdir -p "$here/bin"
-mcs -nologo -out:"$here/bin/Board.exe" "$here/Board.cs"
-gcc -shared -fPIC -o "$here/bin/ptyioctl.so" "$here/ptyioctl.c" -ldl
+bash "$here/build.sh"
 xbuild /nologo /verbosity:quiet "$here/../src/NCV7685_EVB_V1.csproj"
 socat PTY,link="$port",rawer EXEC:"mono $here/bin/Board.exe $*" &
 board=$!

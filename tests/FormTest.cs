@@ -185,15 +185,19 @@ namespace NCV7685_EVB_V1.Tests
         /// <summary>The commands the stand-in received since the log had this many lines.</summary>
         protected static List<string> Received(int from, string logVariable = "EVB_LOG")
         {
-            return File.ReadAllLines(Environment.GetEnvironmentVariable(logVariable)).Skip(from)
-                .Where(line => line.StartsWith("> ")).Select(line => line.Substring(2)).ToList();
+            return LogLines(from, "> ", logVariable);
         }
 
         /// <summary>The stand-in's replies since the log had this many lines.</summary>
         protected static List<string> Replies(int from, string logVariable = "EVB_LOG")
         {
+            return LogLines(from, "< ", logVariable);
+        }
+
+        static List<string> LogLines(int from, string mark, string logVariable)
+        {
             return File.ReadAllLines(Environment.GetEnvironmentVariable(logVariable)).Skip(from)
-                .Where(line => line.StartsWith("< ")).Select(line => line.Substring(2)).ToList();
+                .Where(line => line.StartsWith(mark)).Select(line => line.Substring(2)).ToList();
         }
 
         protected static int LogLength(string logVariable = "EVB_LOG")

@@ -8,9 +8,7 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 export EVB_PORT=${EVB_PORT:-/dev/ttyUSB0} EVB_PORT2=${EVB_PORT2:-/dev/ttyUSB1}
 work=$(mktemp -d)
 export EVB_LOG=$work/board.log EVB_STATE=$work/board.state EVB_LOG2=$work/board2.log EVB_STATE2=$work/board2.state
-mkdir -p "$top/stubs/bin"
-mcs -nologo -out:"$top/stubs/bin/Board.exe" "$top/stubs/Board.cs"
-gcc -shared -fPIC -o "$top/stubs/bin/ptyioctl.so" "$top/stubs/ptyioctl.c" -ldl
+bash "$top/stubs/build.sh"
 xbuild /nologo /verbosity:quiet "$top/tests/NCV7685_EVB_V1.Tests.csproj"
 touch "$EVB_LOG" "$EVB_LOG2"
 board="mono $top/stubs/bin/Board.exe --version 2.1 --status 81 --fault 8005 --id 0102"
