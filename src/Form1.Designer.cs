@@ -2560,6 +2560,7 @@ partial class Form1
         // btn_I2C_PWM_R
         // 
         this.btn_I2C_PWM_R.BackColor = System.Drawing.SystemColors.Control;
+        this.btn_I2C_PWM_R.Enabled = false;
         this.btn_I2C_PWM_R.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.btn_I2C_PWM_R.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btn_I2C_PWM_R.Location = new System.Drawing.Point(337, 10);

@@ -99,8 +99,6 @@ namespace NCV7685_EVB_V1.Tests
             Get<HScrollBar>("hScrollBar1").Value = 5;
             Click("button6");
             WaitFor(() => Register("60", "PWM") == "05", "PWM 05 through (W) - 0x01");
-            Click("btn_I2C_PWM_R");
-            WaitForMessage("CAN NOT READ");
         }
 
         [Test]
