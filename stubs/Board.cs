@@ -32,7 +32,7 @@ class Board
     static SortedDictionary<int, Chip> chips = new SortedDictionary<int, Chip>();
     static SortedDictionary<uint, byte> flash = new SortedDictionary<uint, byte>();
 
-    // Bytes each register takes on a write and gives on a read; 0 where it does neither.
+    // Bytes each register takes on a write and gives on a read; a register absent does neither.
     static readonly Dictionary<int, int> writeSize = new Dictionary<int, int>
     {
         { 0x00, 2 }, { 0x01, 1 }, { 0x02, 3 }, { 0x03, 12 }, { 0x04, 5 }, { 0x20, 5 }, { 0x21, 5 }
