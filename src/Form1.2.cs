@@ -73,10 +73,9 @@ namespace NCV7684_EVB_V1
             // are overwritten before use.
             out_e = I2C_PWM_GAIN_demo.ToString("X2");
             out_u = I2C_PWM_EN_demo.ToString("X4");
-            // The enable mask moves one place per tick: 0x0001, 0x0002, 0x0004 and so on. X4 pads
-            // to at least four digits, so once the mask passes 0xFFFF the field grows longer than
-            // four.
-            I2C_PWM_EN_demo = I2C_PWM_EN_demo << 1;
+            // The enable mask moves one place per tick: 0x0001, 0x0002, 0x0004 and so on, and bit
+            // 15 wraps round to bit 0, so the field stays four digits.
+            I2C_PWM_EN_demo = ((I2C_PWM_EN_demo << 1) | (I2C_PWM_EN_demo >> 15)) & 0xFFFF;
 
             // The frame is address, "05", second address, "01", gain byte, enable word, then
             // carriage return. It never carries a checksum, whatever chb_CRC shows.

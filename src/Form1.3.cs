@@ -320,6 +320,7 @@ namespace NCV7684_EVB_V1
             // D00 stays disabled while the boxes are rewritten and is enabled again once all bits
             // are set.
             PwmGain_D00.Enabled = false;
+            PwmGain_D07.Checked = false;
             PwmGain_D06.Checked = false;
             PwmGain_D05.Checked = false;
             PwmGain_D04.Checked = false;
@@ -330,9 +331,8 @@ namespace NCV7684_EVB_V1
             Lbl_PWM_GAIN_ScrollBar.Text = "Value: " + temp;
             label40.Text = " PWMDUTY = " + temp + " / 127";
             // These tests assume a value of 0..127. At 128 or more, temp / 64 would be 2, bit 6
-            // would stay clear and the later bits would be wrong. PwmGain_D07 is neither cleared
-            // nor set here, so it keeps whatever state it had. For example, 100 checks D06, D05
-            // and D02 (64 + 32 + 4).
+            // would stay clear and the later bits would be wrong. PwmGain_D07 is cleared above
+            // and never set here. For example, 100 checks D06, D05 and D02 (64 + 32 + 4).
             if (temp / 64 == 1)
             {
                 PwmGain_D06.Checked = true;

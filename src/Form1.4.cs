@@ -111,8 +111,8 @@ namespace NCV7684_EVB_V1
                     // response above.
                     if (dum2 != 0) 
                     {
-                        label28.Text = "I2C fails: " + I2C_Fails + " CRC: " + CRC_mismatch;
                         CRC_mismatch++;
+                        label28.Text = "I2C fails: " + I2C_Fails + " CRC: " + CRC_mismatch;
                         return;
                     }
                 }

@@ -505,7 +505,7 @@ namespace NCV7684_EVB_V1
                     I2C_PWM_DUTY += 2;
                     I2C_PWM_DUTY_hex = I2C_PWM_DUTY.ToString("X2");
                     SendData("set I2C1DATA=6004C0009FFF\r"); // enable PWM outputs on bank 4
-                    SendData("set I2C1DATA=6005C001" + I2C_PWM_DUTY_hex + "0FFF"); // set all PWM duty on bank 4
+                    SendData("set I2C1DATA=6005C001" + I2C_PWM_DUTY_hex + "0FFF\r"); // set all PWM duty on bank 4
                     N684c_timer_demo = 9;
                     if (I2C_PWM_DUTY > 127)
                     {
@@ -613,7 +613,7 @@ namespace NCV7684_EVB_V1
                 case 63: SendData("set I2C1DATA=6004C0008FFF\r");
                     // Restores full duty and the 9FFF enable before the ramp down. Duty is set to
                     // 127 so that state 65 starts from 125.
-                    SendData("set I2C1DATA=6005C001FF0FFF"); // set all PWM duty on bank 4
+                    SendData("set I2C1DATA=6005C001FF0FFF\r"); // set all PWM duty on bank 4
                     SendData("set I2C1DATA=6004C0009FFF\r"); // enable PWM outputs on bank 4
                     I2C_PWM_DUTY = 127;
                     break;
@@ -623,7 +623,7 @@ namespace NCV7684_EVB_V1
                     I2C_PWM_DUTY -= 2;
                     I2C_PWM_DUTY_hex = I2C_PWM_DUTY.ToString("X2");
                     SendData("set I2C1DATA=6004C0009FFF\r"); // enable PWM outputs on bank 4
-                    SendData("set I2C1DATA=6005C001" + I2C_PWM_DUTY_hex + "0FFF"); // set all PWM duty on bank 4
+                    SendData("set I2C1DATA=6005C001" + I2C_PWM_DUTY_hex + "0FFF\r"); // set all PWM duty on bank 4
                     N684c_timer_demo = 64;
                     if (I2C_PWM_DUTY < 4)
                     {
@@ -669,7 +669,7 @@ namespace NCV7684_EVB_V1
                 case 21: SendData("set I2C1DATA=600EC00319324B647F7F644B32190000\r"); break;
                 case 22: SendData("set I2C1DATA=600EC0030019324B647F7F644B321900\r"); break;
                 // States 23 to 43 fade the shape down to all zeros, and states 44 to 63 bring it
-                // back up. State 34 sends nothing, so the previous frame stays lit for that tick.
+                // back up through the same frames.
                 case 23: SendData("set I2C1DATA=600EC00300152D455D77775D452D1500\r"); break;
                 case 24: SendData("set I2C1DATA=600EC0030011283F566F6F563F281100\r"); break;
                 case 25: SendData("set I2C1DATA=600EC003000D23394F67674F39230D00\r"); break;
@@ -681,7 +681,7 @@ namespace NCV7684_EVB_V1
                 case 31: SendData("set I2C1DATA=600EC00300000818283A3A2818080000\r"); break;
                 case 32: SendData("set I2C1DATA=600EC003000004132233332213040000\r"); break;
                 case 33: SendData("set I2C1DATA=600EC0030000010E1C2C2C1C0E010000\r"); break;
-                case 34:                                                              break;
+                case 34: SendData("set I2C1DATA=600EC0030000000A172525170A000000\r"); break;
                 case 35: SendData("set I2C1DATA=600EC00300000006121F1F1206000000\r"); break;
                 case 36: SendData("set I2C1DATA=600EC003000000030D19190D03000000\r"); break;
                 case 37: SendData("set I2C1DATA=600EC003000000010914140901000000\r"); break;
@@ -728,7 +728,8 @@ namespace NCV7684_EVB_V1
             Graphics fullCircle = e.Graphics;
             // Same colour rule as pictureBox2: scroll value v gives (255, 255 - 2v, 255 - 2v), so
             // v must stay at or below 127.
-            fullCircle.DrawEllipse(new Pen(Color.FromArgb(255, 255, 255 - hScrollBar1.Value*2, 255 - hScrollBar1.Value*2), 12), 10, 10, 10, 10);
+            using (Pen pen = new Pen(Color.FromArgb(255, 255, 255 - hScrollBar1.Value*2, 255 - hScrollBar1.Value*2), 12))
+                fullCircle.DrawEllipse(pen, 10, 10, 10, 10);
         }
 
         private void pictureBox2_Paint(object sender, PaintEventArgs e)
@@ -744,8 +745,10 @@ namespace NCV7684_EVB_V1
                     // 127). Each of the 12 channels is a column of three dots, with channel 11
                     // leftmost.
                     int temppp = (OUTx[11 - i] == 200) ? 127 : (OUTx[11 - i] == 300) ? 0 : OUTx[11 - i];
-                    e.Graphics.DrawEllipse(new Pen(Color.FromArgb(255, 255, 255 - temppp * 2, 255 - temppp * 2), 8), x_ofs + i * x_step, y_ofs + j * y_step, 8, 8);
-                    e.Graphics.DrawEllipse(new Pen(Color.Black, 1), x_ofs + i * x_step - 4, y_ofs + j * y_step - 4, 16, 16);
+                    using (Pen dot = new Pen(Color.FromArgb(255, 255, 255 - temppp * 2, 255 - temppp * 2), 8))
+                        e.Graphics.DrawEllipse(dot, x_ofs + i * x_step, y_ofs + j * y_step, 8, 8);
+                    using (Pen ring = new Pen(Color.Black, 1))
+                        e.Graphics.DrawEllipse(ring, x_ofs + i * x_step - 4, y_ofs + j * y_step - 4, 16, 16);
                 }
         }
 
@@ -802,8 +805,9 @@ namespace NCV7684_EVB_V1
             {
                 // lineCount is the file's line count minus one. The second pass keeps rows 6 to
                 // lineCount - 1, so the first six lines are header and the last line is never
-                // played. For example, a 20-line file gives lineCount 19 and 13 steps.
-                lineCount = File.ReadLines(openFileDialog1.FileName).Count() - 1;
+                // played. For example, a 20-line file gives lineCount 19 and 13 steps. It changes
+                // only once the file has passed the first pass, as a running animation wraps at it.
+                int lines = File.ReadLines(openFileDialog1.FileName).Count() - 1;
 
                 btnLoadCSV.Text = "progress";
 
@@ -813,13 +817,14 @@ namespace NCV7684_EVB_V1
                     List<string> symbols = new List<string>();
                     temp_line = 0;
                     // The first pass only checks field counts and collects columns 0 and 1. Any
-                    // line with fewer than 12 fields aborts before PWM_Dx_csv and the labels are
-                    // rebuilt.
+                    // line with fewer than 12 fields, or a played row with fewer than the
+                    // 1 + 12 × device count that the second pass reads, aborts before PWM_Dx_csv
+                    // and the labels are rebuilt.
                     while(!reader.EndOfStream)
                     {
                         var line = reader.ReadLine();
                         var values = line.Split(',');
-                        if(values.Length < 12)
+                        if(values.Length < 12 || (temp_line >= 6 && temp_line < lines && values.Length < 1 + 12 * Int32.Parse(symbols[3])))
                         {
                             MessageBox.Show("CSV Parse File Error", "NCV7685 Control Panel", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             btnLoadCSV.Text = "Load CSV";
@@ -837,6 +842,7 @@ namespace NCV7684_EVB_V1
                     delay_csv = Int32.Parse(symbols[2]);
                 }
 
+                lineCount = lines;
                 // Indexed as [channel 0..11, step, device].
                 PWM_Dx_csv = new string[12, (lineCount - 6), number_devices];
 

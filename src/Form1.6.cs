@@ -23,7 +23,8 @@ namespace NCV7684_EVB_V1
             {
                 // The last line of the file is not counted, and rows 0 to 5 are header, so steps =
                 // lineCount - 6; e.g. 16 lines give lineCount 15 and 9 steps from rows 6 to 14.
-                lineCount = File.ReadLines(openFileDialog1.FileName).Count()-1;
+                // lineCount changes only once the file has passed the first pass.
+                int lines = File.ReadLines(openFileDialog1.FileName).Count()-1;
                 btnLoadCSV.Text = "progress";
                 using (StreamReader sr = new StreamReader(openFileDialog1.FileName))
                 {
@@ -38,9 +39,10 @@ namespace NCV7684_EVB_V1
                     {
                         line = sr.ReadLine();
                         csv_data = line.Split(',');
-                        // Every line, header included, needs at least 12 fields, or the whole load
-                        // stops before the grid is built.
-                        if(csv_data.Length<12)
+                        // Every line, header included, needs at least 12 fields, a played row
+                        // 1 + 12 × device count, and the delay in row 2 must fit the one byte of a
+                        // flash record, or the whole load stops before the grid is built.
+                        if(csv_data.Length<12 || (temp_line >= 6 && temp_line < lines && csv_data.Length < 1 + 12 * int.Parse(csv_value[3])) || (temp_line == 2 && int.Parse(csv_data[1]) > 255))
                         {
                             MessageBox.Show("CSV Parse File Error", "NCV7685 Control Panel", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             btnLoadCSV.Text = "Load CSV";
@@ -56,6 +58,7 @@ namespace NCV7684_EVB_V1
                     delay_csv = int.Parse(csv_value[2]);
                 }
                 int i, j;
+                lineCount = lines;
                 PWM_Dx_csv = new string[12, lineCount-(6), number_devices];
                 using (StreamReader sr = new StreamReader(openFileDialog1.FileName))
                 {

@@ -3563,7 +3563,7 @@ partial class Form1
         // openFileDialog1
         // 
         this.openFileDialog1.FileName = "*.csv";
-        this.openFileDialog1.Filter = "\"csv files|*.csv|All Files|*.*\"";
+        this.openFileDialog1.Filter = "csv files|*.csv|All Files|*.*";
         this.openFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
         // 
         // flash_tmr

@@ -552,7 +552,7 @@ namespace NCV7684_EVB_V1
                 {
                     // The terminator becomes a zero byte, and the I2C copy below stops at it.
                     ReceiveBuffer[rcvLen - 1] = 0;
-                    string dataString = "rx> " + System.Text.Encoding.UTF8.GetString(ReceiveBuffer, 0, ReceiveBuffer.Length - 1);
+                    string dataString = "rx> " + System.Text.Encoding.UTF8.GetString(ReceiveBuffer, 0, rcvLen - 1);
 
                     switch (mySelectedTab)
                     {
@@ -564,7 +564,8 @@ namespace NCV7684_EVB_V1
 
 
                             // The copy takes everything up to and including the first zero byte.
-                            // Past that point I2C_DATA keeps characters from earlier replies.
+                            // Past that point I2C_DATA is cleared, so no earlier reply is tested.
+                            Array.Clear(I2C_DATA, 0, I2C_DATA.Length);
                             for (int i = 0; i < 100; ++i)
                             {
                                 I2C_DATA[i] = (char)ReceiveBuffer[i];
@@ -771,17 +772,17 @@ namespace NCV7684_EVB_V1
             //Request identification
             SelectedTab customTab = mySelectedTab;
             // In VersionQuery mode the data handler copies the reply into ver instead of logging
-            // it. The previous tab is restored only on success, so after a failure mySelectedTab
-            // stays VersionQuery until the tab changes.
+            // it. The previous tab is restored on success and on failure alike.
             mySelectedTab = SelectedTab.VersionQuery;
             try
             {
-                Error = false;
+                // Error stays true unless the reply arrives and the data handler clears it.
+                Error = true;
                 // This write goes straight to the port, not through SendData, so it is not logged
                 // and I2C_Parse does not run.
                 mySerialPort.Write("get ver\r");
                 // The reply arrives on the serial thread during this sleep. A reply slower than 40
-                // ms leaves ver with older content.
+                // ms counts as no answer.
                 System.Threading.Thread.Sleep(40);
                 if (!Error)
                 {
@@ -805,6 +806,8 @@ namespace NCV7684_EVB_V1
             }
             catch (Exception exception)
             {
+                mySelectedTab = customTab;
+                mySerialPort.Close();
                 MessageBox.Show(exception.Message);
                 label_version.Visible = false;
                 return;

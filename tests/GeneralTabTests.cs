@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -59,7 +60,14 @@ namespace NCV7685_EVB_V1.Tests
             Click("bOpenPort");
             WaitForMessage("Couldn't open port. Check parameters and try again.");
             Assert.IsTrue(Get<Button>("bOpenPort").Enabled);
+            // A port where nothing answers "get ver" is closed again, and the next port opened
+            // logs its replies.
+            OpenPort(Environment.GetEnvironmentVariable("EVB_SILENT_PORT"));
+            WaitForMessage("Device not found");
+            Assert.IsTrue(Get<Button>("bOpenPort").Enabled);
             OpenPort(Port);
+            Click("bRstCmmd");
+            WaitFor(() => Get<RichTextBox>("rTBMCUResponse").Text.Contains("rx> ver=2.1"), "the version reply");
             Click("bClosePort");
             Click("bRstCmmd");
             WaitForMessage("Serial Port is not opened");
