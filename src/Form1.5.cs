@@ -747,8 +747,7 @@ namespace NCV7684_EVB_V1
                     int temppp = (OUTx[11 - i] == 200) ? 127 : (OUTx[11 - i] == 300) ? 0 : OUTx[11 - i];
                     using (Pen dot = new Pen(Color.FromArgb(255, 255, 255 - temppp * 2, 255 - temppp * 2), 8))
                         e.Graphics.DrawEllipse(dot, x_ofs + i * x_step, y_ofs + j * y_step, 8, 8);
-                    using (Pen ring = new Pen(Color.Black, 1))
-                        e.Graphics.DrawEllipse(ring, x_ofs + i * x_step - 4, y_ofs + j * y_step - 4, 16, 16);
+                    e.Graphics.DrawEllipse(Pens.Black, x_ofs + i * x_step - 4, y_ofs + j * y_step - 4, 16, 16);
                 }
         }
 
