@@ -221,9 +221,7 @@ namespace NCV7684_EVB_V1
             int PWMD9_byte = 0;
             int PWMD10_byte = 0;
             int PWMD11_byte = 0;
-            // This byte is filled from the PwmD12_ check boxes and is sent as the twelfth PWM
-            // field.
-            int PWMDUTY_byte = 0;
+            int PWMD12_byte = 0;
             string PWMD1_str = "00";
             string PWMD2_str = "00";
             string PWMD3_str = "00";
@@ -235,7 +233,7 @@ namespace NCV7684_EVB_V1
             string PWMD9_str = "00";
             string PWMD10_str = "00";
             string PWMD11_str = "00";
-            string PWMDUTY_str = "00";
+            string PWMD12_str = "00";
             //--D1
             if (PwmD1_D07.Checked)
             {
@@ -619,40 +617,38 @@ namespace NCV7684_EVB_V1
             //--D12
             if (PwmD12_D07.Checked)
             {
-                // The D12 boxes feed PWMDUTY_byte. The PwmDUTY_ check boxes are not read anywhere
-                // in this method.
-                PWMDUTY_byte += (0x80);
+                PWMD12_byte += (0x80);
             }
             if (PwmD12_D06.Checked)
             {
-                PWMDUTY_byte += (0x40);
+                PWMD12_byte += (0x40);
             }
             if (PwmD12_D05.Checked)
             {
-                PWMDUTY_byte += (0x20);
+                PWMD12_byte += (0x20);
             }
             if (PwmD12_D04.Checked)
             {
-                PWMDUTY_byte += (0x10);
+                PWMD12_byte += (0x10);
             }
             if (PwmD12_D03.Checked)
             {
-                PWMDUTY_byte += (0x08);
+                PWMD12_byte += (0x08);
             }
             if (PwmD12_D02.Checked)
             {
-                PWMDUTY_byte += (0x04);
+                PWMD12_byte += (0x04);
             }
             if (PwmD12_D01.Checked)
             {
-                PWMDUTY_byte += (0x02);
+                PWMD12_byte += (0x02);
             }
             if (PwmD12_D00.Checked)
             {
-                PWMDUTY_byte += (0x01);
+                PWMD12_byte += (0x01);
             }
             // Twelfth and last PWM field. It precedes the CRC when the CRC is appended.
-            PWMDUTY_str = PWMDUTY_byte.ToString("X2");
+            PWMD12_str = PWMD12_byte.ToString("X2");
             //-I2C data
 
             if (mainForm.chb_CRC.Checked)
@@ -664,7 +660,7 @@ namespace NCV7684_EVB_V1
                          (byte)mainForm.I2C_Adr_dec, 0x03, 
                          (byte)PWMD1_byte,(byte)PWMD2_byte,(byte)PWMD3_byte,(byte)PWMD4_byte,
                          (byte)PWMD5_byte,(byte)PWMD6_byte,(byte)PWMD7_byte,(byte)PWMD8_byte,
-                         (byte)PWMD9_byte,(byte)PWMD10_byte,(byte)PWMD11_byte,(byte)PWMDUTY_byte}
+                         (byte)PWMD9_byte,(byte)PWMD10_byte,(byte)PWMD11_byte,(byte)PWMD12_byte}
                          );
                 // Appended as two hex digits after the last PWM field, just before the terminating
                 // "\r".
@@ -684,7 +680,7 @@ namespace NCV7684_EVB_V1
                                    PWMD9_str +
                                    PWMD10_str +
                                    PWMD11_str +
-                                   PWMDUTY_str +
+                                   PWMD12_str +
                                    CRC_string + "\r");
             }
             else
@@ -704,7 +700,7 @@ namespace NCV7684_EVB_V1
                                    PWMD9_str +
                                    PWMD10_str +
                                    PWMD11_str +
-                                   PWMDUTY_str +
+                                   PWMD12_str +
                 "\r");
             }
 
