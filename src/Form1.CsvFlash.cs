@@ -77,7 +77,7 @@ namespace NCV7684_EVB_V1
                                 {
                                     // Device i owns columns 1 + 12*i to 12 + 12*i, and column 0 is
                                     // skipped. Non-numeric cells become "00".
-                                    if (Int32.TryParse(csv_data[1 + j + (i * 12)], out int chkpol))
+                                    if (Int32.TryParse(csv_data[1 + j + (i * 12)], out int val))
                                         PWM_Dx_csv[j, temp_line - 6, i] = int.Parse(csv_data[1 + j + (i * 12)]).ToString("X2");
                                     else
                                         PWM_Dx_csv[j, temp_line - 6, i] = "00";

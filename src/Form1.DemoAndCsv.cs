@@ -21,7 +21,7 @@ namespace NCV7684_EVB_V1
             int v2;
             string v1_hex_string = "00";
             string Vers_hex_string = "0000";
-            int Vers_string;
+            int Vers_dec;
             char[] hex_chars = new char[] { '0', '0', '0', '0' };
 
             if (chb_CRC.Checked)
@@ -346,10 +346,10 @@ namespace NCV7684_EVB_V1
                 hex_chars[2] = textBox4.Text[2];
                 hex_chars[3] = textBox4.Text[3];
                 Vers_hex_string = new string(hex_chars);
-                Vers_string = Convert.ToInt32(Vers_hex_string, 16);
+                Vers_dec = Convert.ToInt32(Vers_hex_string, 16);
                 // Each section overwrites label3, so after a read it shows the version word in
                 // decimal.
-                label3.Text = Vers_string.ToString();
+                label3.Text = Vers_dec.ToString();
                 /*--- Vers ---*/
                 Vers1_D07.Checked = false;
                 Vers1_D06.Checked = false;
@@ -368,85 +368,85 @@ namespace NCV7684_EVB_V1
                 Vers2_D01.Checked = false;
                 Vers2_D00.Checked = false;
 
-                if ((Vers_string / 32768) == 0x01)
+                if ((Vers_dec / 32768) == 0x01)
                 {
                     Vers1_D07.Checked = true;
-                    Vers_string -= 32768;
+                    Vers_dec -= 32768;
                 }
-                if ((Vers_string / 16384) == 0x01)
+                if ((Vers_dec / 16384) == 0x01)
                 {
                     Vers1_D06.Checked = true;
-                    Vers_string -= 16384;
+                    Vers_dec -= 16384;
                 }
-                if ((Vers_string / 8192) == 0x01)
+                if ((Vers_dec / 8192) == 0x01)
                 {
                     Vers1_D05.Checked = true;
-                    Vers_string -= 8192;
+                    Vers_dec -= 8192;
                 }
-                if ((Vers_string / 4096) == 0x01)
+                if ((Vers_dec / 4096) == 0x01)
                 {
                     Vers1_D04.Checked = true;
-                    Vers_string -= 4096;
+                    Vers_dec -= 4096;
                 }
-                if ((Vers_string / 2048) == 0x01)
+                if ((Vers_dec / 2048) == 0x01)
                 {
                     Vers1_D03.Checked = true;
-                    Vers_string -= 2048;
+                    Vers_dec -= 2048;
                 }
-                if ((Vers_string / 1024) == 0x01)
+                if ((Vers_dec / 1024) == 0x01)
                 {
                     Vers1_D02.Checked = true;
-                    Vers_string -= 1024;
+                    Vers_dec -= 1024;
                 }
-                if ((Vers_string / 512) == 0x01)
+                if ((Vers_dec / 512) == 0x01)
                 {
                     Vers1_D01.Checked = true;
-                    Vers_string -= 512;
+                    Vers_dec -= 512;
                 }
-                if ((Vers_string / 256) == 0x01)
+                if ((Vers_dec / 256) == 0x01)
                 {
                     Vers1_D00.Checked = true;
-                    Vers_string -= 256;
+                    Vers_dec -= 256;
                 }
-                if ((Vers_string / 128) == 0x01)
+                if ((Vers_dec / 128) == 0x01)
                 {
                     Vers2_D07.Checked = true;
-                    Vers_string -= 128;
+                    Vers_dec -= 128;
                 }
-                if ((Vers_string / 64) == 0x01)
+                if ((Vers_dec / 64) == 0x01)
                 {
                     Vers2_D06.Checked = true;
-                    Vers_string -= 64;
+                    Vers_dec -= 64;
                 }
-                if ((Vers_string / 32) == 0x01)
+                if ((Vers_dec / 32) == 0x01)
                 {
                     Vers2_D05.Checked = true;
-                    Vers_string -= 32;
+                    Vers_dec -= 32;
                 }
-                if ((Vers_string / 16) == 0x01)
+                if ((Vers_dec / 16) == 0x01)
                 {
                     Vers2_D04.Checked = true;
-                    Vers_string -= 16;
+                    Vers_dec -= 16;
                 }
-                if ((Vers_string / 8) == 0x01)
+                if ((Vers_dec / 8) == 0x01)
                 {
                     Vers2_D03.Checked = true;
-                    Vers_string -= 8;
+                    Vers_dec -= 8;
                 }
-                if ((Vers_string / 4) == 0x01)
+                if ((Vers_dec / 4) == 0x01)
                 {
                     Vers2_D02.Checked = true;
-                    Vers_string -= 4;
+                    Vers_dec -= 4;
                 }
-                if ((Vers_string / 2) == 0x01)
+                if ((Vers_dec / 2) == 0x01)
                 {
                     Vers2_D01.Checked = true;
-                    Vers_string -= 2;
+                    Vers_dec -= 2;
                 }
-                if ((Vers_string / 1) == 0x01)
+                if ((Vers_dec / 1) == 0x01)
                 {
                     Vers2_D00.Checked = true;
-                    Vers_string -= 1;
+                    Vers_dec -= 1;
                 } /*--- !Vers ---*/
             } else
             {
@@ -744,8 +744,8 @@ namespace NCV7684_EVB_V1
                     // 2 below 0 makes Color.FromArgb throw. For example, 64 draws as (255, 127,
                     // 127). Each of the 12 channels is a column of three dots, with channel 11
                     // leftmost.
-                    int temppp = (OUTx[11 - i] == 200) ? 127 : (OUTx[11 - i] == 300) ? 0 : OUTx[11 - i];
-                    using (Pen dot = new Pen(Color.FromArgb(255, 255, 255 - temppp * 2, 255 - temppp * 2), 8))
+                    int duty = (OUTx[11 - i] == 200) ? 127 : (OUTx[11 - i] == 300) ? 0 : OUTx[11 - i];
+                    using (Pen dot = new Pen(Color.FromArgb(255, 255, 255 - duty * 2, 255 - duty * 2), 8))
                         e.Graphics.DrawEllipse(dot, x_ofs + i * x_step, y_ofs + j * y_step, 8, 8);
                     e.Graphics.DrawEllipse(Pens.Black, x_ofs + i * x_step - 4, y_ofs + j * y_step - 4, 16, 16);
                 }

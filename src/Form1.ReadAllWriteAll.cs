@@ -16,7 +16,7 @@ namespace NCV7684_EVB_V1
             int temCRC = 0;
             int temStatus_glob = 0;
             string Statig_hexa = "00";
-            int tempFault, dum2;
+            int tempFault, CRC_check;
             string Fault_hexa = "0000";
             char[] Conf_2buffer = { '0', '0', '0', '0' };
             char[] Stat_gloBuffer = { '0', '0' };
@@ -104,12 +104,12 @@ namespace NCV7684_EVB_V1
                     byte[] ss = { (byte)(I2C_Adr_dec + 1), (byte)(tempHex / 256),
                                   (byte)tempHex, (byte)temStatus_glob, (byte)(tempFault / 256), (byte)tempFault,
                                   (byte)temCRC };
-                    dum2 = CRC_my(ss);
-                    label3.Text = label3.Text + " - " + dum2.ToString();
+                    CRC_check = CRC_my(ss);
+                    label3.Text = label3.Text + " - " + CRC_check.ToString();
                     // On a CRC mismatch the checkboxes keep their previous state, but
                     // I2C_config_dec and I2C_Statig_dec_glob were already assigned from this
                     // response above.
-                    if (dum2 != 0) 
+                    if (CRC_check != 0) 
                     {
                         CRC_mismatch++;
                         label28.Text = "I2C fails: " + I2C_Fails + " CRC: " + CRC_mismatch;
