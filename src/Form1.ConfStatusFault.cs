@@ -135,7 +135,7 @@ namespace NCV7684_EVB_V1
             {
                 // The checksum input is I2C_Adr_dec twice, then 0x0A, the same byte that follows
                 // I2C_Address2.Text in the command.
-                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, (byte)(0x0A) });
+                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, 0x0A });
                 I2C_CRC_hex = I2C_CRC_dec.ToString("X2");
                 SendData("get " + I2C_CONF + "DATAwr=" + I2C_Address.Text + "0306" + I2C_Address2.Text + "0A" + I2C_CRC_hex + "\r");
             }
@@ -305,7 +305,7 @@ namespace NCV7684_EVB_V1
 
             if (chb_CRC.Checked)
             {
-                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, (byte)(0x0A) });
+                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, 0x0A });
                 I2C_CRC_hex = I2C_CRC_dec.ToString("X2");
                 SendData("get " + I2C_CONF + "DATAwr=" + I2C_Address.Text + "0306" + I2C_Address2.Text + "0A" + I2C_CRC_hex + "\r");
             }
@@ -525,7 +525,7 @@ namespace NCV7684_EVB_V1
 
             if (chb_CRC.Checked)
             {
-                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, (byte)(0x0A) });
+                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, 0x0A });
                 I2C_CRC_hex = I2C_CRC_dec.ToString("X2");
                 SendData("get " + I2C_CONF + "DATAwr=" + I2C_Address.Text + "0306" + I2C_Address2.Text + "0A" + I2C_CRC_hex + "\r");
             }
@@ -676,7 +676,7 @@ namespace NCV7684_EVB_V1
             {
                 // The sample registers are requested with 0x28 where the other reads use 0x0A. The
                 // prefix is "0207", or "0308" with the checksum.
-                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, (byte)(0x28) });
+                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, 0x28 });
                 I2C_CRC_hex = I2C_CRC_dec.ToString("X2");
                 SendData("get " + I2C_CONF + "DATAwr=" + I2C_Address.Text + "0308" + I2C_Address2.Text + "28" + I2C_CRC_hex + "\r");
             }
@@ -816,7 +816,7 @@ namespace NCV7684_EVB_V1
 
             if (chb_CRC.Checked)
             {
-                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, (byte)(0x28) });
+                I2C_CRC_dec = CRC_my(new byte[] { (byte)I2C_Adr_dec, (byte)I2C_Adr_dec, 0x28 });
                 I2C_CRC_hex = I2C_CRC_dec.ToString("X2");
                 SendData("get " + I2C_CONF + "DATAwr=" + I2C_Address.Text + "0308" + I2C_Address2.Text + "28" + I2C_CRC_hex + "\r");
             }

@@ -128,7 +128,7 @@ namespace NCV7684_EVB_V1
             // Characters before index 34 ("set flash=", address, CRC slot and length field) and
             // the final "\r" are not hashed; the rest is read as hex byte pairs. For the
             // 37-character header command, (37 - 35) / 2 = 1 byte, the device count.
-            number_of_bytes = (int)(data.Length - 35) / 2;
+            number_of_bytes = (data.Length - 35) / 2;
 
             for (i = 0; i < number_of_bytes; i++) // Loop over each byte in data
             {

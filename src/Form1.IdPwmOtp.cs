@@ -396,8 +396,8 @@ namespace NCV7684_EVB_V1
 
             Int32.TryParse(I2C_Address2.Text, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out temp_int2);
 
-            temp1 = CRC_my(new byte[] { (byte)192, (byte)192, 0x0A });
-            temp2 = CRC_my(new byte[] { (byte)192, (byte)192, 0x0A, temp1 });
+            temp1 = CRC_my(new byte[] { 192, 192, 0x0A });
+            temp2 = CRC_my(new byte[] { 192, 192, 0x0A, temp1 });
         }
 
         private void I2C_Address2_TextChanged(object sender, EventArgs e)

@@ -361,9 +361,6 @@ namespace NCV7684_EVB_V1
             temp1 = (byte)tempHex;
             temp2 = (byte)(tempHex >> 8);
 
-            temp1 = (byte)temp1;
-            temp2 = (byte)temp2;
-
             temp1 = 0xFF;
             temp2 = 0xAF;
 

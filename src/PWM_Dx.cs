@@ -774,43 +774,43 @@ namespace NCV7684_EVB_V1
             // weight for "== 1" to mean "bit set". For example, 100 sets D06 (remainder 36), then
             // D05 (4), then D02 (0), giving 0x64. This holds only for values below 128. At 128 or
             // above, value/64 is 2 or more, so D06 stays clear and the remainder is never reduced.
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD8_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD8_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD8_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD8_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD8_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD8_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD8_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD8_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD8_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD8_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD8_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD8_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD8_D00.Checked = true;
                 // The remainder is zero here for any value in 0..127 and is not used afterwards.
@@ -836,43 +836,43 @@ namespace NCV7684_EVB_V1
             gbPWM_D9.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D9_ScrollBar.Text = "Value: " + duty_byte;
             // Highest bit first; for example, 127 sets D06 through D00.
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD9_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD9_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD9_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD9_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD9_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD9_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD9_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD9_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD9_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD9_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD9_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD9_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD9_D00.Checked = true;
                 duty_byte--;
@@ -892,43 +892,43 @@ namespace NCV7684_EVB_V1
             int duty_byte = PwmD10_scroll.Value;
             gbPWM_D10.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D10_ScrollBar.Text = "Value: " + duty_byte;
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD10_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD10_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD10_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD10_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD10_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD10_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD10_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD10_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD10_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD10_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD10_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD10_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD10_D00.Checked = true;
                 duty_byte--;
@@ -948,43 +948,43 @@ namespace NCV7684_EVB_V1
             int duty_byte = PwmD11_scroll.Value;
             gbPWM_D11.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D11_ScrollBar.Text = "Value: " + duty_byte;
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD11_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD11_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD11_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD11_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD11_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD11_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD11_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD11_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD11_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD11_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD11_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD11_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD11_D00.Checked = true;
                 duty_byte--;
@@ -1005,43 +1005,43 @@ namespace NCV7684_EVB_V1
             int duty_byte = PwmD12_scroll.Value;
             gbPWM_D12.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D12_ScrollBar.Text = "Value: " + duty_byte;
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD12_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD12_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD12_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD12_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD12_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD12_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD12_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD12_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD12_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD12_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD12_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD12_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD12_D00.Checked = true;
                 duty_byte--;
@@ -1060,43 +1060,43 @@ namespace NCV7684_EVB_V1
             gbPWM_D2.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D2_ScrollBar.Text = "Value: " + duty_byte;
 
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD2_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD2_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD2_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD2_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD2_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD2_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD2_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD2_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD2_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD2_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD2_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD2_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD2_D00.Checked = true;
                 duty_byte--;
@@ -1116,43 +1116,43 @@ namespace NCV7684_EVB_V1
             gbPWM_D3.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D3_ScrollBar.Text = "Value: " + duty_byte;
 
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD3_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD3_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD3_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD3_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD3_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD3_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD3_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD3_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD3_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD3_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD3_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD3_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD3_D00.Checked = true;
                 duty_byte--;
@@ -1172,43 +1172,43 @@ namespace NCV7684_EVB_V1
             gbPWM_D4.BackColor = Color.FromArgb(255, 255, 255 - duty_byte * 2, 255 - duty_byte * 2);
             Lbl_PWM_D4_ScrollBar.Text = "Value: " + duty_byte;
 
-            if ((int)(duty_byte / 64) == 1)
+            if ((duty_byte / 64) == 1)
             {
                 PwmD4_D06.Checked = true;
                 duty_byte = duty_byte - 64;
             }
             else PwmD4_D06.Checked = false;
-            if ((int)(duty_byte / 32) == 1)
+            if ((duty_byte / 32) == 1)
             {
                 PwmD4_D05.Checked = true;
                 duty_byte = duty_byte - 32;
             }
             else PwmD4_D05.Checked = false;
-            if ((int)(duty_byte / 16) == 1)
+            if ((duty_byte / 16) == 1)
             {
                 PwmD4_D04.Checked = true;
                 duty_byte = duty_byte - 16;
             }
             else PwmD4_D04.Checked = false;
-            if ((int)(duty_byte / 8) == 1)
+            if ((duty_byte / 8) == 1)
             {
                 PwmD4_D03.Checked = true;
                 duty_byte = duty_byte - 8;
             }
             else PwmD4_D03.Checked = false;
-            if ((int)(duty_byte / 4) == 1)
+            if ((duty_byte / 4) == 1)
             {
                 PwmD4_D02.Checked = true;
                 duty_byte = duty_byte - 4;
             }
             else PwmD4_D02.Checked = false;
-            if ((int)(duty_byte / 2) == 1)
+            if ((duty_byte / 2) == 1)
             {
                 PwmD4_D01.Checked = true;
                 duty_byte = duty_byte - 2;
             }
             else PwmD4_D01.Checked = false;
-            if ((int)(duty_byte / 1) == 1)
+            if ((duty_byte / 1) == 1)
             {
                 PwmD4_D00.Checked = true;
                 duty_byte--;
