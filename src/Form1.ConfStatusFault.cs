@@ -64,8 +64,6 @@ namespace NCV7684_EVB_V1
 
         private void timerI2C_Tick(object sender, EventArgs e)
         {
-            int u;
-
             string out_u = "0000";
             string out_e = "00";
 
@@ -124,10 +122,6 @@ namespace NCV7684_EVB_V1
             int val;
             string cnvrt = "0000";
             char[] reverse = { '0', '0', '0', '0' };
-            char[] reverse2 = { '0', '0' };
-
-            byte crcdec;
-            string crchex;
 
             // In the checksum form both leading byte pairs go up by one ("0306" against "0205"),
             // and one more hex byte, the checksum, is appended at the end.
@@ -402,7 +396,6 @@ namespace NCV7684_EVB_V1
             Int32 val;
             byte val1, val2;
             string nn = "0000";
-            char[] reverse = { '0', '0', '0', '0' };
 
             val = 0x00;
             // The checkboxes are summed into one 16-bit word with D15 as the top bit. Example:

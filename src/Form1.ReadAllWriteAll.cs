@@ -351,12 +351,10 @@ namespace NCV7684_EVB_V1
         {
             uint tempHex;
             byte temp1, temp2;
-            string tempstr = "0000";
 
             //crc check testing!!!
             temp1 = 0xFF;
             tempHex = 0xFFAF;
-            tempstr = tempHex.ToString("X4");
             // 0xFFAF splits into 0xAF as the low byte (temp1) and 0xFF as the high byte (temp2).
             temp1 = (byte)tempHex;
             temp2 = (byte)(tempHex >> 8);
@@ -597,7 +595,6 @@ namespace NCV7684_EVB_V1
             byte temp, temp2;
             int tempHex;
             string tempstr = "0000";
-            char[] buffer = { '0', '0', '0', '0' };
 
             tempHex = 0;
             // Checkbox Dn adds 2^n, the same as in the PWM enable word below.

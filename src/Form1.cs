@@ -518,7 +518,6 @@ namespace NCV7684_EVB_V1
         {
             cbPortList.Items.Clear();
             cbPortList.Items.AddRange(SerialPort.GetPortNames());
-            cbPortList.IsAccessible.GetType();
 
             // Always select last position
             if (cbPortList.Items.Count > 0)
@@ -949,7 +948,6 @@ namespace NCV7684_EVB_V1
 
                 // This local hides the field I2C_BYTES, so parsing never changes the field.
                 int I2C_BYTES = int.Parse("AB", System.Globalization.NumberStyles.HexNumber);
-                int I2C_R_CRC = int.Parse("AB", System.Globalization.NumberStyles.HexNumber);
                 textBox4.Text = "000000000000";
                 Error = true;
                 // After the first '=' the reply holds two hex digits N, then 2N hex digits of
